@@ -133,13 +133,10 @@ namespace evranex.com.magic.config
 		#endregion
 		#region ClassLinkLogInVisibility
 		private bool _bClassLinkLogInVisibility = true;
-		/// <summary>
-		/// The setter below stores true whatever value is passed, then notifies.
-		/// </summary>
 		public bool ClassLinkLogInVisibility
 		{
 			get { return _bClassLinkLogInVisibility; }
-			set { _bClassLinkLogInVisibility = true; RaisePropertyChanged("ClassLinkLogInVisibility"); }
+			set { _bClassLinkLogInVisibility = value; RaisePropertyChanged("ClassLinkLogInVisibility"); }
 		}
 		#endregion
 		#region GarletixLogInVisibility
