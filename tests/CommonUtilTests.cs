@@ -24,14 +24,14 @@ namespace evranex.Tests
         }
 
         [Fact]
-        public void FailuresGiveTheInputBack()
+        public void FailuresGiveAnEmptyText()
         {
             string key = CommonUtil.GenerateHashSha256("secret", 32);
             string encrypted = CommonUtil.EncryptString("some text", key, IV);
 
-            Assert.Equal(encrypted, CommonUtil.DecryptString(encrypted, CommonUtil.GenerateHashSha256("other", 32), IV));
-            Assert.Equal("not base64!", CommonUtil.DecryptString("not base64!", key, IV));
-            Assert.Equal("some text", CommonUtil.EncryptString("some text", "short", IV));
+            Assert.Equal(string.Empty, CommonUtil.DecryptString(encrypted, CommonUtil.GenerateHashSha256("other", 32), IV));
+            Assert.Equal(string.Empty, CommonUtil.DecryptString("not base64!", key, IV));
+            Assert.Equal(string.Empty, CommonUtil.EncryptString("some text", "short", IV));
         }
 
         [Fact]
@@ -82,6 +82,7 @@ namespace evranex.Tests
 
             File.Move(Path.Combine(_folder, "a.txt"), Path.Combine(_folder, "A.txt"));
             Assert.Equal(original, CommonUtil.CalculateMd5ForFolder(_folder));
+            Assert.Equal(original, CommonUtil.CalculateMd5ForFolder(_folder + Path.DirectorySeparatorChar));
 
             File.Move(Path.Combine(_folder, "A.txt"), Path.Combine(_folder, "c.txt"));
             string renamed = CommonUtil.CalculateMd5ForFolder(_folder);
@@ -113,12 +114,13 @@ namespace evranex.Tests
         {
             Assert.Equal(new DateTime(2024, 3, 25), CommonUtil.GetDateFromString("2024-03-25"));
             Assert.Equal(new DateTime(2024, 3, 25), CommonUtil.GetDateFromString("25-2024-3"));
+            Assert.Equal(new DateTime(2024, 3, 4), CommonUtil.GetDateFromString("2024-03-04"));
         }
 
         [Fact]
-        public void AmbiguousOrBadDatesFallBackToNow()
+        public void BadDatesFallBackToNow()
         {
-            AssertNow(CommonUtil.GetDateFromString("2024-03-04"));
+            AssertNow(CommonUtil.GetDateFromString("2024-02-30"));
             AssertNow(CommonUtil.GetDateFromString("someday"));
         }
 

@@ -19,7 +19,7 @@ namespace evranex.Tests
             Errors.NO_ACCESS_CODE_ASSIGNED, Errors.SOME_ERROR_OCCURRED, Errors.UNKNOWN_SERVER_ERROR, Errors.ERROR_500,
             Errors.APPLICATION_ERROR, Errors.ERROR_WHILE_DOWNLOADING, Errors.REDOWNLOAD_BOOK,
             Errors.COPPA_ACTIVATION_APPROVAL, Errors.LICENSE_DEACTIVATED_ON_DEVICE, Errors.INACTIVE_LICENSE_ERROR,
-            Errors.INVALID_DEVICE_APP_CODE_FOR_TENANT_ERROR, Errors.LEARNER_PRODUCT_EMPTY
+            Errors.INVALID_DEVICE_APP_CODE_FOR_TENANT_ERROR, Errors.LEARNER_PRODUCT_EMPTY, Errors.MAX_SIMULTANEOUS_DOWNLOADS
         };
 
         [Fact]
@@ -52,6 +52,12 @@ namespace evranex.Tests
             Assert.Equal(Resources.NO_ACCESS_CODE_ASSIGNED_LEARNER, Errors.GetMessage(Errors.NO_ACCESS_CODE_ASSIGNED, UserType.LEARNER));
             Assert.Equal(Resources.NO_ACCESS_CODE_ASSIGNED, Errors.GetMessage(Errors.NO_ACCESS_CODE_ASSIGNED, UserType.TEACHER));
             Assert.Equal(Resources.NO_ACCESS_CODE_ASSIGNED_ADMIN, Errors.GetMessage(Errors.NO_ACCESS_CODE_ASSIGNED, UserType.DISTRICT_ADMIN));
+        }
+
+        [Fact]
+        public void DownloadLimitHasItsOwnText()
+        {
+            Assert.Equal(Resources.MAX_DOWNLOAD_LIMIT_MSG, Errors.GetMessage(Errors.MAX_SIMULTANEOUS_DOWNLOADS, UserType.TEACHER));
         }
 
         [Fact]

@@ -31,7 +31,7 @@ namespace evranex.com.magic.constants {
         public const int REDOWNLOAD_BOOK = 20;
         public const int ARCHIVED_BOOKS = 21;
         public const int ASSIGNMENTS_WITH_UNSYNCHED_CONTENT = 22;
-        public const int MAX_SIMULTANEOUS_DOWNLOADS = 23;
+        public const int MAX_SIMULTANEOUS_DOWNLOADS = 29;
         public const int NO_ACCESS_CODE_ASSIGNED = 23;
         public const int COPPA_ACTIVATION_APPROVAL = 24;
         public const int INACTIVE_LICENSE_ERROR = 25;
@@ -121,6 +121,9 @@ namespace evranex.com.magic.constants {
                     strError = strErrorCode + Resources.NO_INFO_RECEIVED_FROM_SERVER_OTHERS
                         .Replace("{{supportmail}}", Config.SupportEmail);
                 }
+                break;
+            case MAX_SIMULTANEOUS_DOWNLOADS:
+                strError = strErrorCode + Resources.MAX_DOWNLOAD_LIMIT_MSG;
                 break;
             case COPPA_ACTIVATION_APPROVAL:
                 strError = strErrorCode + Resources.COPPA_ERROR;

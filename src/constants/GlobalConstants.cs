@@ -74,7 +74,7 @@ namespace evranex.com.magic.constants {
         /// MIME types that pair with the extensions above, e.g. MP4 with MIME_TYPE_VIDEO_MP4.
         /// </summary>
         public const String MIME_TYPE_VIDEO_QUICK_TIME = "video/quicktime";
-        public const String MIME_TYPE_VIDEO_MP4 = "video/mp4v-es";
+        public const String MIME_TYPE_VIDEO_MP4 = "video/mp4";
         public const String MIME_TYPE_VIDEO_MPEG = "video/mpeg";
 
         public const String MIME_TYPE_AUDIO_MPEG = "audio/mpeg";

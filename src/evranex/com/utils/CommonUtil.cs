@@ -163,7 +163,7 @@ namespace evranex.com.utils
                 case "mov":
                     return "video/quicktime";
                 case "mp4":
-                    return "video/mp4v-es";
+                    return "video/mp4";
                 case "mpeg":
                     return "video/mpeg";
                 case "jpg":
@@ -306,7 +306,7 @@ namespace evranex.com.utils
                         operatingSystem = "95";
                         break;
                     case 10:
-                        if (vs.Revision.ToString() == "2222A")
+                        if (vs.Build == 2222)
                             operatingSystem = "98SE";
                         else
                             operatingSystem = "98";
@@ -338,8 +338,12 @@ namespace evranex.com.utils
                     case 6:
                         if (vs.Minor == 0)
                             operatingSystem = "Vista";
-                        else
+                        else if (vs.Minor == 1)
                             operatingSystem = "7";
+                        else if (vs.Minor == 2)
+                            operatingSystem = "8";
+                        else
+                            operatingSystem = "8.1";
                         break;
                     default:
                         break;
@@ -461,7 +465,7 @@ namespace evranex.com.utils
                
                 // hash path
                           
-                string relativePath = file.Substring(path.Length + 1);
+                string relativePath = file.Substring(path.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).Length + 1);
 
                 byte[] pathBytes = Encoding.UTF8.GetBytes(relativePath.ToLower());
               
@@ -509,11 +513,11 @@ namespace evranex.com.utils
         }
 
         /// <summary>
-        /// If CryptLib throws, the input text is returned unchanged.
+        /// If CryptLib throws, an empty string is returned.
         /// </summary>
         public static String EncryptString(String strStringToEncrypt, String strKey, String strIV)
         {
-            String strEncrypted = strStringToEncrypt;
+            String strEncrypted = String.Empty;
 
             try
             {
@@ -528,11 +532,11 @@ namespace evranex.com.utils
         }
 
         /// <summary>
-        /// If CryptLib throws, the input text is returned unchanged.
+        /// If CryptLib throws, an empty string is returned.
         /// </summary>
         public static String DecryptString(String strToDecrypt, String strKey, String strIV)
         {
-            String strDecrypted = strToDecrypt;
+            String strDecrypted = String.Empty;
 
             try
             {
@@ -558,9 +562,8 @@ namespace evranex.com.utils
 
         /// <summary>
         /// Each dash-separated part is classed by size: over 100 is the year, 13 to 100 the day, 12
-        /// or less the month. When both day and month are 12 or less, the later one overwrites the
-        /// month and day stays 0. The constructor then throws, and DateTime.Now is returned, as for
-        /// any unparsable input.
+        /// or less the month. When both day and month are 12 or less, the first is the month and
+        /// the second the day. An impossible or unparsable date gives DateTime.Now.
         /// </summary>
         public static DateTime GetDateFromString(String strDate)
         {
@@ -586,9 +589,14 @@ namespace evranex.com.utils
                             iDay = int.Parse(strDatePart);
                             continue;
                         }
-                        else
+                        else if (iMonth == 0)
                         {
                             iMonth = int.Parse(strDatePart);
+                            continue;
+                        }
+                        else
+                        {
+                            iDay = int.Parse(strDatePart);
                             continue;
                         }
                     }
