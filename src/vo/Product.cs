@@ -106,10 +106,10 @@ namespace evranex.com.magic.vo
 
 		private string _strProductOrder = string.Empty;
 		/// <summary>
-		/// 32767 equals short.MaxValue. An ascending sort places products without an order after
-		/// any order value below it.
+		/// short.MaxValue, so an ascending sort places products without an order after any lower
+		/// order value.
 		/// </summary>
-		private int _iProductOrderAsInteger = 32767;
+		private int _iProductOrderAsInteger = short.MaxValue;
 
 		public Product()
 		{

@@ -15,6 +15,7 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.Windows.Controls;
 using evranex.com.magic.config;
+using evranex.com.magic.constants;
 using evranex.com.magic.enums;
 using evranex.com.magic.vo;
 using System.Diagnostics;
@@ -160,32 +161,32 @@ namespace evranex.com.utils
             string strType = aryFileType[aryFileType.Length - 1];
             switch (strType.ToLower())
             {
-                case "mov":
-                    return "video/quicktime";
-                case "mp4":
-                    return "video/mp4";
-                case "mpeg":
-                    return "video/mpeg";
-                case "jpg":
-                case "jpeg":
-                case "png":
-                case "bmp":
+                case GlobalConstants.MOV:
+                    return GlobalConstants.MIME_TYPE_VIDEO_QUICK_TIME;
+                case GlobalConstants.MP4:
+                    return GlobalConstants.MIME_TYPE_VIDEO_MP4;
+                case GlobalConstants.MPEG:
+                    return GlobalConstants.MIME_TYPE_VIDEO_MPEG;
+                case GlobalConstants.JPG:
+                case GlobalConstants.JPEG:
+                case GlobalConstants.PNG:
+                case GlobalConstants.BMP:
                     // The subtype is the extension itself, so 'jpg' gives 'image/jpg'.
                     return "image/" + strType.ToLower();
-                case "mp3":
-                    return "audio/mpeg";
-                case "wav":
-                    return "audio/wav";
-                case "pdf":
-                    return "application/pdf";
-                case "doc":
-                    return "application/msword";
-                case "docx":
-                    return "application/vnd.openxmlformats-officedocument.wordprocessingml.document";
-                case "xls":
-                    return "application/vnd.ms-excel";
-                case "xlsx":
-                    return "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
+                case GlobalConstants.MP3:
+                    return GlobalConstants.MIME_TYPE_AUDIO_MPEG;
+                case GlobalConstants.WAV:
+                    return GlobalConstants.MIME_TYPE_AUDIO_WAV;
+                case GlobalConstants.PDF:
+                    return GlobalConstants.MIME_TYPE_PDF;
+                case GlobalConstants.DOC:
+                    return GlobalConstants.MIME_TYPE_DOC;
+                case GlobalConstants.DOCX:
+                    return GlobalConstants.MIME_TYPE_DOCX;
+                case GlobalConstants.XLS:
+                    return GlobalConstants.MIME_TYPE_XLS;
+                case GlobalConstants.XLSX:
+                    return GlobalConstants.MIME_TYPE_XLSX;
                 default: return null;
             }
         }
@@ -303,16 +304,16 @@ namespace evranex.com.utils
                 switch (vs.Minor)
                 {
                     case 0:
-                        operatingSystem = "95";
+                        operatingSystem = GlobalConstants.WIN_95;
                         break;
                     case 10:
                         if (vs.Build == 2222)
-                            operatingSystem = "98SE";
+                            operatingSystem = GlobalConstants.WIN_98_SE;
                         else
-                            operatingSystem = "98";
+                            operatingSystem = GlobalConstants.WIN_98;
                         break;
                     case 90:
-                        operatingSystem = "Me";
+                        operatingSystem = GlobalConstants.WIN_ME;
                         break;
                     default:
                         break;
@@ -324,22 +325,22 @@ namespace evranex.com.utils
                 switch (vs.Major)
                 {
                     case 3:
-                        operatingSystem = "NT 3.51";
+                        operatingSystem = GlobalConstants.WIN_NT_3_DOT_51;
                         break;
                     case 4:
-                        operatingSystem = "NT 4.0";
+                        operatingSystem = GlobalConstants.WIN_NT_4_Dot_0;
                         break;
                     case 5:
                         if (vs.Minor == 0)
-                            operatingSystem = "2000";
+                            operatingSystem = GlobalConstants.WIN_NT_2000;
                         else
-                            operatingSystem = "XP";
+                            operatingSystem = GlobalConstants.WIN_XP;
                         break;
                     case 6:
                         if (vs.Minor == 0)
-                            operatingSystem = "Vista";
+                            operatingSystem = GlobalConstants.WIN_VISTA;
                         else if (vs.Minor == 1)
-                            operatingSystem = "7";
+                            operatingSystem = GlobalConstants.WIN_7;
                         else if (vs.Minor == 2)
                             operatingSystem = "8";
                         else

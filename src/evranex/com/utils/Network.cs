@@ -3,6 +3,7 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows;
 using evranex.com.magic.config;
+using evranex.com.magic.constants;
 using evranex.com.magic.vo;
 using System.Management;
 
@@ -50,7 +51,7 @@ namespace evranex.com.utils
                 NetworkInterface[] nics = NetworkInterface.GetAllNetworkInterfaces();
                 foreach (NetworkInterface adapter in nics)
                 {
-                    if (_strMacIDs == String.Empty && adapter.NetworkInterfaceType.ToString().ToLower().Equals("ethernet")
+                    if (_strMacIDs == String.Empty && adapter.NetworkInterfaceType.ToString().ToLower().Equals(GlobalConstants.ETHERNET)
                      && !adapter.Description.ToString().ToLower().Contains("bluetooth") && !adapter.Description.ToString().ToLower().Contains("wi-fi"))
                     {
                         _strMacIDs = adapter.GetPhysicalAddress().ToString();
