@@ -240,7 +240,6 @@ namespace evranex.com.magic.vo
 		{
 			Name = strName;
 			Range = strRange;
-			ListRange = new List<string>();
 			// Range must not be null. For example, "1,2" becomes ["1","2"], and an empty string
 			// becomes a single empty entry. Spaces around commas are kept.
 			ListRange = Range.Split(',').ToList();

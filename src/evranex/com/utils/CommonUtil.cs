@@ -48,7 +48,6 @@ namespace evranex.com.utils
         public static bool createDirectory(string Path)
         {
             bool bCheckPathFlag = false;
-            DirectoryInfo directory = new DirectoryInfo(Path);
             if (!Directory.Exists(Path))
             {
                 Directory.CreateDirectory(Path);
@@ -366,13 +365,13 @@ namespace evranex.com.utils
             // rely on.
             String strDateTime = DateTime.Now.ToString("MM-dd-yy HH:mm:ss", CultureInfo.InvariantCulture);
 
-            String[] aryDataTime = strDateTime.Split(' ');
+            String[] aryDateTime = strDateTime.Split(' ');
 
-            String[] aryDateParts = aryDataTime[0].Split('-');
+            String[] aryDateParts = aryDateTime[0].Split('-');
 
-            String[] aryTimeParts = aryDataTime[1].Split(':');
+            String[] aryTimeParts = aryDateTime[1].Split(':');
 
-            strFormattedFileName = strID + "_" + strUserName + "_" + aryDateParts[0].ToString() + aryDateParts[1].ToString() + aryDateParts[2].ToString() + "_" + aryTimeParts[0].ToString() + aryTimeParts[1].ToString() + aryTimeParts[2].ToString() + strExtention;
+            strFormattedFileName = strID + "_" + strUserName + "_" + aryDateParts[0] + aryDateParts[1] + aryDateParts[2] + "_" + aryTimeParts[0] + aryTimeParts[1] + aryTimeParts[2] + strExtention;
 
             return strFormattedFileName;
         }
@@ -491,12 +490,10 @@ namespace evranex.com.utils
 
         public static String CalculateMd5OfFile(string path)
         {
-            string relativePath = null;
             MD5 md5 = MD5.Create();            
 
-            relativePath = path;
             // hash path         	       
-            byte[] pathBytes = Encoding.UTF8.GetBytes(relativePath.Substring(path.Length).ToLower());
+            byte[] pathBytes = Encoding.UTF8.GetBytes(path.Substring(path.Length).ToLower());
 
             md5.TransformBlock(pathBytes, 0, pathBytes.Length, pathBytes, 0);
 

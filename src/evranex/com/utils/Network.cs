@@ -52,7 +52,7 @@ namespace evranex.com.utils
                 foreach (NetworkInterface adapter in nics)
                 {
                     if (_strMacIDs == String.Empty && adapter.NetworkInterfaceType.ToString().ToLower().Equals(GlobalConstants.ETHERNET)
-                     && !adapter.Description.ToString().ToLower().Contains("bluetooth") && !adapter.Description.ToString().ToLower().Contains("wi-fi"))
+                     && !adapter.Description.ToLower().Contains("bluetooth") && !adapter.Description.ToLower().Contains("wi-fi"))
                     {
                         _strMacIDs = adapter.GetPhysicalAddress().ToString();
                     }
