@@ -4,7 +4,7 @@ using evranex.com.magic.vo;
 namespace evranex.com.magic.events
 {
     /// <summary>
-    /// Count of purchased products. The class name does not match the file name.
+    /// Count of purchased products.
     /// </summary>
     public class PurchasedProductsEventArgs : EventArgs
     {

@@ -229,8 +229,6 @@ namespace evranex.com.utils
             {
                 throw new ArgumentException("Value for binding source is null");
             }
-            List<BindingBase> lstBindings = new List<BindingBase>();
-
             MultiBinding objInnerMultiBinding = new MultiBinding();
 
             foreach (KeyValuePair<String, IValueConverter> objItem in PropertiesList)
